@@ -35,23 +35,12 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
         {
             if (!(MySettings.addedHandler))
             {
-                var lockObject = MySettings.addedHandlerLockObject;
-                global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
-                bool lockTaken = false;
-                try
+                lock (MySettings.addedHandlerLockObject)
                 {
-                    global::System.Threading.Monitor.Enter(lockObject, ref lockTaken);
                     if (!(MySettings.addedHandler))
                     {
                         global::WindowsApplication1.My.MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                         MySettings.addedHandler = true;
-                    }
-                }
-                finally
-                {
-                    if (lockTaken)
-                    {
-                        global::System.Threading.Monitor.Exit(lockObject);
                     }
                 }
             }
