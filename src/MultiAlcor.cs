@@ -79,8 +79,7 @@ public class MultiAlcor : global::System.Windows.Forms.Form
                 // original order, and i scans every slot once.
                 while (i <= cnt)
                 {
-                    var wr = __ENCList[i];
-                    if (wr.IsAlive)
+                    if (__ENCList[i].IsAlive)
                     {
                         if (i != index)
                             __ENCList[index] = __ENCList[i];
@@ -95,7 +94,7 @@ public class MultiAlcor : global::System.Windows.Forms.Form
                 // triggers another purge instead of letting dead entries pile up.
                 __ENCList.Capacity = __ENCList.Count;
             }
-            __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+            __ENCList.Add(new global::System.WeakReference(value));
         }
     }
     // NOTE: The following procedure is required by the Windows Form Designer
